@@ -14,7 +14,7 @@ namespace Tests;
 public class JobTests
 {
     [Fact]
-    public void ModuleRegistersEmbeddedEnglishTexts()
+    public void ModuleRegistersEnglishTexts()
     {
         var context = new ServiceConfigurationContext();
         new LeptonXThemeManagementDomainSharedModule { ServiceConfigurationContext = context }.ConfigureServices(context);
